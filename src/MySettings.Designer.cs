@@ -1,0 +1,133 @@
+namespace CYRINEX.My
+{
+	using System;
+	using System.CodeDom.Compiler;
+	using System.Collections.Specialized;
+	using System.ComponentModel;
+	using System.Configuration;
+	using System.Diagnostics;
+	using System.Runtime.CompilerServices;
+	using System.Threading;
+	using Microsoft.VisualBasic;
+	using Microsoft.VisualBasic.ApplicationServices;
+	using Microsoft.VisualBasic.CompilerServices;
+
+	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "10.0.0.0"), EditorBrowsable(EditorBrowsableState.Advanced)]
+	internal sealed class MySettings : ApplicationSettingsBase
+	{
+		private static bool addedHandler;
+
+		private static MySettings defaultInstance = (MySettings)SettingsBase.Synchronized(new MySettings());
+
+		private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+
+		public static MySettings Default
+		{
+			get
+			{
+				if (!MySettings.addedHandler)
+				{
+					object obj = MySettings.addedHandlerLockObject;
+					ObjectFlowControl.CheckForSyncLockOnValueType(obj);
+					bool flag = false;
+					try
+					{
+						Monitor.Enter(obj, ref flag);
+						if (!MySettings.addedHandler)
+						{
+							MyProject.Application.Shutdown += new ShutdownEventHandler(MySettings.AutoSaveSettings);
+							MySettings.addedHandler = true;
+						}
+					}
+					finally
+					{
+						if (flag)
+						{
+							Monitor.Exit(obj);
+						}
+					}
+				}
+				return MySettings.defaultInstance;
+			}
+		}
+
+		[DefaultSettingValue("about://blank"), DebuggerNonUserCode, UserScopedSetting]
+		public string Home
+		{
+			get
+			{
+				return Conversions.ToString(((ApplicationSettingsBase)this)["Home"]);
+			}
+			set
+			{
+				((ApplicationSettingsBase)this)["Home"] = value;
+			}
+		}
+
+		[DebuggerNonUserCode, UserScopedSetting]
+		public StringCollection Bookmarks
+		{
+			get
+			{
+				return (StringCollection)((ApplicationSettingsBase)this)["Bookmarks"];
+			}
+			set
+			{
+				((ApplicationSettingsBase)this)["Bookmarks"] = value;
+			}
+		}
+
+		[DebuggerNonUserCode, UserScopedSetting]
+		public StringCollection History
+		{
+			get
+			{
+				return (StringCollection)((ApplicationSettingsBase)this)["History"];
+			}
+			set
+			{
+				((ApplicationSettingsBase)this)["History"] = value;
+			}
+		}
+
+		[DebuggerNonUserCode, UserScopedSetting]
+		public StringCollection HistClear
+		{
+			get
+			{
+				return (StringCollection)((ApplicationSettingsBase)this)["HistClear"];
+			}
+			set
+			{
+				((ApplicationSettingsBase)this)["HistClear"] = value;
+			}
+		}
+
+		[DefaultSettingValue(""), UserScopedSetting, DebuggerNonUserCode]
+		public string Search
+		{
+			get
+			{
+				return Conversions.ToString(((ApplicationSettingsBase)this)["Search"]);
+			}
+			set
+			{
+				((ApplicationSettingsBase)this)["Search"] = value;
+			}
+		}
+
+		[DebuggerNonUserCode]
+		public MySettings()
+		{
+		}
+
+		[DebuggerNonUserCode, EditorBrowsable(EditorBrowsableState.Advanced)]
+		private static void AutoSaveSettings(object sender, EventArgs e)
+		{
+			if (MyProject.Application.SaveMySettingsOnExit)
+			{
+				MySettingsProperty.Settings.Save();
+			}
+		}
+	}
+}
