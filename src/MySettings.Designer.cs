@@ -56,11 +56,11 @@ namespace CYRINEX.My
 		{
 			get
 			{
-				return Conversions.ToString(((ApplicationSettingsBase)this)["Home"]);
+				return (string)this["Home"];
 			}
 			set
 			{
-				((ApplicationSettingsBase)this)["Home"] = value;
+				this["Home"] = value;
 			}
 		}
 
@@ -69,11 +69,11 @@ namespace CYRINEX.My
 		{
 			get
 			{
-				return (StringCollection)((ApplicationSettingsBase)this)["Bookmarks"];
+				return (StringCollection)this["Bookmarks"];
 			}
 			set
 			{
-				((ApplicationSettingsBase)this)["Bookmarks"] = value;
+				this["Bookmarks"] = value;
 			}
 		}
 
@@ -82,11 +82,11 @@ namespace CYRINEX.My
 		{
 			get
 			{
-				return (StringCollection)((ApplicationSettingsBase)this)["History"];
+				return (StringCollection)this["History"];
 			}
 			set
 			{
-				((ApplicationSettingsBase)this)["History"] = value;
+				this["History"] = value;
 			}
 		}
 
@@ -95,11 +95,11 @@ namespace CYRINEX.My
 		{
 			get
 			{
-				return (StringCollection)((ApplicationSettingsBase)this)["HistClear"];
+				return (StringCollection)this["HistClear"];
 			}
 			set
 			{
-				((ApplicationSettingsBase)this)["HistClear"] = value;
+				this["HistClear"] = value;
 			}
 		}
 
@@ -108,11 +108,11 @@ namespace CYRINEX.My
 		{
 			get
 			{
-				return Conversions.ToString(((ApplicationSettingsBase)this)["Search"]);
+				return (string)this["Search"];
 			}
 			set
 			{
-				((ApplicationSettingsBase)this)["Search"] = value;
+				this["Search"] = value;
 			}
 		}
 
