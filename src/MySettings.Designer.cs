@@ -6,11 +6,8 @@ namespace CYRINEX.My
 	using System.ComponentModel;
 	using System.Configuration;
 	using System.Diagnostics;
-	using System.Runtime.CompilerServices;
-	using System.Threading;
 	using Microsoft.VisualBasic;
 	using Microsoft.VisualBasic.ApplicationServices;
-	using Microsoft.VisualBasic.CompilerServices;
 
 	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "10.0.0.0"), EditorBrowsable(EditorBrowsableState.Advanced)]
 	internal sealed class MySettings : ApplicationSettingsBase
@@ -19,7 +16,7 @@ namespace CYRINEX.My
 
 		private static MySettings defaultInstance = (MySettings)SettingsBase.Synchronized(new MySettings());
 
-		private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+		private static object addedHandlerLockObject = new object();
 
 		public static MySettings Default
 		{
@@ -27,23 +24,12 @@ namespace CYRINEX.My
 			{
 				if (!MySettings.addedHandler)
 				{
-					object obj = MySettings.addedHandlerLockObject;
-					ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-					bool flag = false;
-					try
+					lock (MySettings.addedHandlerLockObject)
 					{
-						Monitor.Enter(obj, ref flag);
 						if (!MySettings.addedHandler)
 						{
 							MyProject.Application.Shutdown += new ShutdownEventHandler(MySettings.AutoSaveSettings);
 							MySettings.addedHandler = true;
-						}
-					}
-					finally
-					{
-						if (flag)
-						{
-							Monitor.Exit(obj);
 						}
 					}
 				}
