@@ -21,18 +21,11 @@ namespace CYRINEX.My.Resources
 		{
 			get
 			{
-				ResourceManager result;
 				if (object.ReferenceEquals(Resources.resourceMan, null))
 				{
-					ResourceManager resourceManager = new ResourceManager("CYRINEX.Resources", typeof(Resources).Assembly);
-					Resources.resourceMan = resourceManager;
-					result = Resources.resourceMan;
+					Resources.resourceMan = new ResourceManager("CYRINEX.Resources", typeof(Resources).Assembly);
 				}
-				else
-				{
-					result = Resources.resourceMan;
-				}
-				return result;
+				return Resources.resourceMan;
 			}
 		}
 
