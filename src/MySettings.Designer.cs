@@ -6,7 +6,6 @@ namespace CYRINEX.My
 	using System.ComponentModel;
 	using System.Configuration;
 	using System.Diagnostics;
-	using Microsoft.VisualBasic;
 	using Microsoft.VisualBasic.ApplicationServices;
 
 	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "10.0.0.0"), EditorBrowsable(EditorBrowsableState.Advanced)]
